@@ -7,6 +7,11 @@ namespace WinRTBridge
 
 	public static class GCHandledObjects
 	{
+		public static long ObjectToGCHandle(object target)
+		{
+			return GCHandle.ToIntPtr(GCHandle.Alloc(target)).ToInt64();
+		}
+
 		public static object GCHandleToObject(long handle)
 		{
 			return GCHandle.FromIntPtr(new IntPtr(handle)).Target;

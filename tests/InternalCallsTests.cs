@@ -13,14 +13,9 @@ public class InternalCallsTests
 		Engine.Start();
 	}
 
-	private static MethodInfo Wrapper(string name)
-	{
-		return typeof(InternalCalls).GetMethod(name) ?? throw new MissingMethodException(nameof(InternalCalls), name);
-	}
-
 	private static object Call(string name, params object[] arguments)
 	{
-		return Wrapper(name).Invoke(null, BindingFlags.DoNotWrapExceptions, null, arguments, null);
+		return typeof(InternalCalls).GetMethod(name).Invoke(null, BindingFlags.DoNotWrapExceptions, null, arguments, null);
 	}
 
 	private static unsafe void Call(string name, object self, float[] value)

@@ -20,7 +20,7 @@ namespace EngineStandIn
 		private static extern IntPtr engine_create_object();
 
 		[DllImport("engine")]
-		private static extern void engine_put(IntPtr self, [MarshalAs(UnmanagedType.LPUTF8Str)] string property, float[] values, int count);
+		private static extern int engine_put(IntPtr self, [MarshalAs(UnmanagedType.LPUTF8Str)] string property, float[] values, int count);
 
 		/// <summary>Registers the function that the native side calls to raise an exception.</summary>
 		public static void Start()
@@ -38,7 +38,10 @@ namespace EngineStandIn
 		/// <summary>Puts values into the object's record for a property, keyed "Class.property".</summary>
 		public static void Put(UnityEngine.Object target, string property, params float[] values)
 		{
-			engine_put(target.m_CachedPtr, property, values, values.Length);
+			if (engine_put(target.m_CachedPtr, property, values, values.Length) == 0)
+			{
+				throw new ArgumentException("The engine stand-in has no property " + property + ".", nameof(property));
+			}
 		}
 	}
 }

@@ -140,12 +140,14 @@ object *engine_create_object(void)
 	return calloc(1, sizeof(object));
 }
 
-/* Puts up to count floats into the object's record for property. */
-void engine_put(object *self, const char *property, const float *values, int count)
+/* Puts up to count floats into the object's record for property; returns 0 for no such property. */
+int engine_put(object *self, const char *property, const float *values, int count)
 {
 	for (int slot = 0; slot < SLOT_COUNT; slot++) {
 		if (strcmp(properties[slot].name, property) == 0) {
 			memcpy(self->values[slot], values, (count < properties[slot].count ? count : properties[slot].count) * sizeof(float));
+			return 1;
 		}
 	}
+	return 0;
 }

@@ -100,7 +100,7 @@ public class InternalCallsTests
 	{
 		AssertRecords("Joint", ("axis", 3, true), ("anchor", 3, true), ("connectedAnchor", 3, true),
 			("currentForce", 3, false), ("currentTorque", 3, false));
-		// A name the engine holds no property under is refused, not dropped.
+		// A name that the engine holds no property under is refused.
 		Assert.Throws<ArgumentException>(() => Engine.Put(Engine.CreateObject(), "Joint.CurrentForce", 1f, 2f, 3f));
 	}
 

@@ -18,7 +18,7 @@ namespace UnityEngineProxy
 			// equality operator UnityEngine.Object defines. A non-null self that is not a
 			// UnityEngine.Object fails the cast with InvalidCastException before any native call
 			// is made.
-			float result = PInvokeCalls.CompositeCollider2D_Get_Custom_PropEdgeRadius(((object)self != null) ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exception__unmarshaled);
+			float result = PInvokeCalls.CompositeCollider2D_Get_Custom_PropEdgeRadius(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exception__unmarshaled);
 			if (exception__unmarshaled != 0L)
 			{
 				// A nonzero value here is a GC handle held by WinRTBridge to the exception object,
@@ -46,7 +46,7 @@ namespace UnityEngineProxy
 		public static float Joint2D_Get_Custom_PropBreakForce(object self)
 		{
 			long exception__unmarshaled = 0L;
-			float result = PInvokeCalls.Joint2D_Get_Custom_PropBreakForce(((object)self != null) ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exception__unmarshaled);
+			float result = PInvokeCalls.Joint2D_Get_Custom_PropBreakForce(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exception__unmarshaled);
 			if (exception__unmarshaled != 0L)
 			{
 				System.Exception ___exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception__unmarshaled);
@@ -62,7 +62,7 @@ namespace UnityEngineProxy
 		public static float Joint2D_Get_Custom_PropBreakTorque(object self)
 		{
 			long exception__unmarshaled = 0L;
-			float result = PInvokeCalls.Joint2D_Get_Custom_PropBreakTorque(((object)self != null) ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exception__unmarshaled);
+			float result = PInvokeCalls.Joint2D_Get_Custom_PropBreakTorque(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exception__unmarshaled);
 			if (exception__unmarshaled != 0L)
 			{
 				System.Exception ___exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception__unmarshaled);
@@ -79,7 +79,7 @@ namespace UnityEngineProxy
 		public static float SpringJoint2D_Get_Custom_PropDistance(object self)
 		{
 			long exception__unmarshaled = 0L;
-			float result = PInvokeCalls.SpringJoint2D_Get_Custom_PropDistance(((object)self != null) ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exception__unmarshaled);
+			float result = PInvokeCalls.SpringJoint2D_Get_Custom_PropDistance(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exception__unmarshaled);
 			if (exception__unmarshaled != 0L)
 			{
 				System.Exception ___exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception__unmarshaled);
@@ -95,7 +95,7 @@ namespace UnityEngineProxy
 		public static float SpringJoint2D_Get_Custom_PropDampingRatio(object self)
 		{
 			long exception__unmarshaled = 0L;
-			float result = PInvokeCalls.SpringJoint2D_Get_Custom_PropDampingRatio(((object)self != null) ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exception__unmarshaled);
+			float result = PInvokeCalls.SpringJoint2D_Get_Custom_PropDampingRatio(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exception__unmarshaled);
 			if (exception__unmarshaled != 0L)
 			{
 				System.Exception ___exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception__unmarshaled);
@@ -111,7 +111,7 @@ namespace UnityEngineProxy
 		public static float SpringJoint2D_Get_Custom_PropFrequency(object self)
 		{
 			long exception__unmarshaled = 0L;
-			float result = PInvokeCalls.SpringJoint2D_Get_Custom_PropFrequency(((object)self != null) ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exception__unmarshaled);
+			float result = PInvokeCalls.SpringJoint2D_Get_Custom_PropFrequency(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exception__unmarshaled);
 			if (exception__unmarshaled != 0L)
 			{
 				System.Exception ___exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception__unmarshaled);
@@ -128,7 +128,7 @@ namespace UnityEngineProxy
 		public static float DistanceJoint2D_Get_Custom_PropDistance(object self)
 		{
 			long exception__unmarshaled = 0L;
-			float result = PInvokeCalls.DistanceJoint2D_Get_Custom_PropDistance(((object)self != null) ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exception__unmarshaled);
+			float result = PInvokeCalls.DistanceJoint2D_Get_Custom_PropDistance(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exception__unmarshaled);
 			if (exception__unmarshaled != 0L)
 			{
 				System.Exception ___exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception__unmarshaled);
@@ -144,7 +144,7 @@ namespace UnityEngineProxy
 		public static float FrictionJoint2D_Get_Custom_PropMaxForce(object self)
 		{
 			long exception__unmarshaled = 0L;
-			float result = PInvokeCalls.FrictionJoint2D_Get_Custom_PropMaxForce(((object)self != null) ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exception__unmarshaled);
+			float result = PInvokeCalls.FrictionJoint2D_Get_Custom_PropMaxForce(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exception__unmarshaled);
 			if (exception__unmarshaled != 0L)
 			{
 				System.Exception ___exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception__unmarshaled);
@@ -160,7 +160,7 @@ namespace UnityEngineProxy
 		public static float FrictionJoint2D_Get_Custom_PropMaxTorque(object self)
 		{
 			long exception__unmarshaled = 0L;
-			float result = PInvokeCalls.FrictionJoint2D_Get_Custom_PropMaxTorque(((object)self != null) ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exception__unmarshaled);
+			float result = PInvokeCalls.FrictionJoint2D_Get_Custom_PropMaxTorque(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exception__unmarshaled);
 			if (exception__unmarshaled != 0L)
 			{
 				System.Exception ___exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception__unmarshaled);
@@ -177,7 +177,7 @@ namespace UnityEngineProxy
 		public static float HingeJoint2D_Get_Custom_PropReferenceAngle(object self)
 		{
 			long exception__unmarshaled = 0L;
-			float result = PInvokeCalls.HingeJoint2D_Get_Custom_PropReferenceAngle(((object)self != null) ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exception__unmarshaled);
+			float result = PInvokeCalls.HingeJoint2D_Get_Custom_PropReferenceAngle(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exception__unmarshaled);
 			if (exception__unmarshaled != 0L)
 			{
 				System.Exception ___exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception__unmarshaled);
@@ -193,7 +193,7 @@ namespace UnityEngineProxy
 		public static float HingeJoint2D_Get_Custom_PropJointAngle(object self)
 		{
 			long exception__unmarshaled = 0L;
-			float result = PInvokeCalls.HingeJoint2D_Get_Custom_PropJointAngle(((object)self != null) ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exception__unmarshaled);
+			float result = PInvokeCalls.HingeJoint2D_Get_Custom_PropJointAngle(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exception__unmarshaled);
 			if (exception__unmarshaled != 0L)
 			{
 				System.Exception ___exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception__unmarshaled);
@@ -209,7 +209,7 @@ namespace UnityEngineProxy
 		public static float HingeJoint2D_Get_Custom_PropJointSpeed(object self)
 		{
 			long exception__unmarshaled = 0L;
-			float result = PInvokeCalls.HingeJoint2D_Get_Custom_PropJointSpeed(((object)self != null) ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exception__unmarshaled);
+			float result = PInvokeCalls.HingeJoint2D_Get_Custom_PropJointSpeed(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exception__unmarshaled);
 			if (exception__unmarshaled != 0L)
 			{
 				System.Exception ___exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception__unmarshaled);
@@ -225,7 +225,7 @@ namespace UnityEngineProxy
 		public static float RelativeJoint2D_Get_Custom_PropMaxForce(object self)
 		{
 			long exception__unmarshaled = 0L;
-			float result = PInvokeCalls.RelativeJoint2D_Get_Custom_PropMaxForce(((object)self != null) ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exception__unmarshaled);
+			float result = PInvokeCalls.RelativeJoint2D_Get_Custom_PropMaxForce(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exception__unmarshaled);
 			if (exception__unmarshaled != 0L)
 			{
 				System.Exception ___exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception__unmarshaled);
@@ -241,7 +241,7 @@ namespace UnityEngineProxy
 		public static float RelativeJoint2D_Get_Custom_PropMaxTorque(object self)
 		{
 			long exception__unmarshaled = 0L;
-			float result = PInvokeCalls.RelativeJoint2D_Get_Custom_PropMaxTorque(((object)self != null) ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exception__unmarshaled);
+			float result = PInvokeCalls.RelativeJoint2D_Get_Custom_PropMaxTorque(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exception__unmarshaled);
 			if (exception__unmarshaled != 0L)
 			{
 				System.Exception ___exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception__unmarshaled);
@@ -257,7 +257,7 @@ namespace UnityEngineProxy
 		public static float RelativeJoint2D_Get_Custom_PropCorrectionScale(object self)
 		{
 			long exception__unmarshaled = 0L;
-			float result = PInvokeCalls.RelativeJoint2D_Get_Custom_PropCorrectionScale(((object)self != null) ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exception__unmarshaled);
+			float result = PInvokeCalls.RelativeJoint2D_Get_Custom_PropCorrectionScale(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exception__unmarshaled);
 			if (exception__unmarshaled != 0L)
 			{
 				System.Exception ___exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception__unmarshaled);
@@ -273,7 +273,7 @@ namespace UnityEngineProxy
 		public static float RelativeJoint2D_Get_Custom_PropAngularOffset(object self)
 		{
 			long exception__unmarshaled = 0L;
-			float result = PInvokeCalls.RelativeJoint2D_Get_Custom_PropAngularOffset(((object)self != null) ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exception__unmarshaled);
+			float result = PInvokeCalls.RelativeJoint2D_Get_Custom_PropAngularOffset(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exception__unmarshaled);
 			if (exception__unmarshaled != 0L)
 			{
 				System.Exception ___exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception__unmarshaled);
@@ -289,7 +289,7 @@ namespace UnityEngineProxy
 		public static float SliderJoint2D_Get_Custom_PropAngle(object self)
 		{
 			long exception__unmarshaled = 0L;
-			float result = PInvokeCalls.SliderJoint2D_Get_Custom_PropAngle(((object)self != null) ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exception__unmarshaled);
+			float result = PInvokeCalls.SliderJoint2D_Get_Custom_PropAngle(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exception__unmarshaled);
 			if (exception__unmarshaled != 0L)
 			{
 				System.Exception ___exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception__unmarshaled);
@@ -305,7 +305,7 @@ namespace UnityEngineProxy
 		public static float SliderJoint2D_Get_Custom_PropReferenceAngle(object self)
 		{
 			long exception__unmarshaled = 0L;
-			float result = PInvokeCalls.SliderJoint2D_Get_Custom_PropReferenceAngle(((object)self != null) ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exception__unmarshaled);
+			float result = PInvokeCalls.SliderJoint2D_Get_Custom_PropReferenceAngle(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exception__unmarshaled);
 			if (exception__unmarshaled != 0L)
 			{
 				System.Exception ___exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception__unmarshaled);
@@ -321,7 +321,7 @@ namespace UnityEngineProxy
 		public static float SliderJoint2D_Get_Custom_PropJointTranslation(object self)
 		{
 			long exception__unmarshaled = 0L;
-			float result = PInvokeCalls.SliderJoint2D_Get_Custom_PropJointTranslation(((object)self != null) ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exception__unmarshaled);
+			float result = PInvokeCalls.SliderJoint2D_Get_Custom_PropJointTranslation(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exception__unmarshaled);
 			if (exception__unmarshaled != 0L)
 			{
 				System.Exception ___exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception__unmarshaled);
@@ -337,7 +337,7 @@ namespace UnityEngineProxy
 		public static float SliderJoint2D_Get_Custom_PropJointSpeed(object self)
 		{
 			long exception__unmarshaled = 0L;
-			float result = PInvokeCalls.SliderJoint2D_Get_Custom_PropJointSpeed(((object)self != null) ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exception__unmarshaled);
+			float result = PInvokeCalls.SliderJoint2D_Get_Custom_PropJointSpeed(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exception__unmarshaled);
 			if (exception__unmarshaled != 0L)
 			{
 				System.Exception ___exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception__unmarshaled);
@@ -353,7 +353,7 @@ namespace UnityEngineProxy
 		public static float TargetJoint2D_Get_Custom_PropMaxForce(object self)
 		{
 			long exception__unmarshaled = 0L;
-			float result = PInvokeCalls.TargetJoint2D_Get_Custom_PropMaxForce(((object)self != null) ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exception__unmarshaled);
+			float result = PInvokeCalls.TargetJoint2D_Get_Custom_PropMaxForce(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exception__unmarshaled);
 			if (exception__unmarshaled != 0L)
 			{
 				System.Exception ___exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception__unmarshaled);
@@ -369,7 +369,7 @@ namespace UnityEngineProxy
 		public static float TargetJoint2D_Get_Custom_PropDampingRatio(object self)
 		{
 			long exception__unmarshaled = 0L;
-			float result = PInvokeCalls.TargetJoint2D_Get_Custom_PropDampingRatio(((object)self != null) ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exception__unmarshaled);
+			float result = PInvokeCalls.TargetJoint2D_Get_Custom_PropDampingRatio(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exception__unmarshaled);
 			if (exception__unmarshaled != 0L)
 			{
 				System.Exception ___exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception__unmarshaled);
@@ -385,7 +385,7 @@ namespace UnityEngineProxy
 		public static float TargetJoint2D_Get_Custom_PropFrequency(object self)
 		{
 			long exception__unmarshaled = 0L;
-			float result = PInvokeCalls.TargetJoint2D_Get_Custom_PropFrequency(((object)self != null) ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exception__unmarshaled);
+			float result = PInvokeCalls.TargetJoint2D_Get_Custom_PropFrequency(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exception__unmarshaled);
 			if (exception__unmarshaled != 0L)
 			{
 				System.Exception ___exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception__unmarshaled);
@@ -401,7 +401,7 @@ namespace UnityEngineProxy
 		public static float FixedJoint2D_Get_Custom_PropDampingRatio(object self)
 		{
 			long exception__unmarshaled = 0L;
-			float result = PInvokeCalls.FixedJoint2D_Get_Custom_PropDampingRatio(((object)self != null) ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exception__unmarshaled);
+			float result = PInvokeCalls.FixedJoint2D_Get_Custom_PropDampingRatio(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exception__unmarshaled);
 			if (exception__unmarshaled != 0L)
 			{
 				System.Exception ___exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception__unmarshaled);
@@ -417,7 +417,7 @@ namespace UnityEngineProxy
 		public static float FixedJoint2D_Get_Custom_PropFrequency(object self)
 		{
 			long exception__unmarshaled = 0L;
-			float result = PInvokeCalls.FixedJoint2D_Get_Custom_PropFrequency(((object)self != null) ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exception__unmarshaled);
+			float result = PInvokeCalls.FixedJoint2D_Get_Custom_PropFrequency(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exception__unmarshaled);
 			if (exception__unmarshaled != 0L)
 			{
 				System.Exception ___exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception__unmarshaled);
@@ -433,7 +433,7 @@ namespace UnityEngineProxy
 		public static float FixedJoint2D_Get_Custom_PropReferenceAngle(object self)
 		{
 			long exception__unmarshaled = 0L;
-			float result = PInvokeCalls.FixedJoint2D_Get_Custom_PropReferenceAngle(((object)self != null) ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exception__unmarshaled);
+			float result = PInvokeCalls.FixedJoint2D_Get_Custom_PropReferenceAngle(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exception__unmarshaled);
 			if (exception__unmarshaled != 0L)
 			{
 				System.Exception ___exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception__unmarshaled);
@@ -449,7 +449,7 @@ namespace UnityEngineProxy
 		public static float WheelJoint2D_Get_Custom_PropJointTranslation(object self)
 		{
 			long exception__unmarshaled = 0L;
-			float result = PInvokeCalls.WheelJoint2D_Get_Custom_PropJointTranslation(((object)self != null) ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exception__unmarshaled);
+			float result = PInvokeCalls.WheelJoint2D_Get_Custom_PropJointTranslation(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exception__unmarshaled);
 			if (exception__unmarshaled != 0L)
 			{
 				System.Exception ___exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception__unmarshaled);
@@ -466,7 +466,7 @@ namespace UnityEngineProxy
 		public static float WheelJoint2D_Get_Custom_PropJointLinearSpeed(object self)
 		{
 			long exception__unmarshaled = 0L;
-			float result = PInvokeCalls.WheelJoint2D_Get_Custom_PropJointLinearSpeed(((object)self != null) ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exception__unmarshaled);
+			float result = PInvokeCalls.WheelJoint2D_Get_Custom_PropJointLinearSpeed(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exception__unmarshaled);
 			if (exception__unmarshaled != 0L)
 			{
 				System.Exception ___exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception__unmarshaled);
@@ -482,7 +482,7 @@ namespace UnityEngineProxy
 		public static float WheelJoint2D_Get_Custom_PropJointSpeed(object self)
 		{
 			long exception__unmarshaled = 0L;
-			float result = PInvokeCalls.WheelJoint2D_Get_Custom_PropJointSpeed(((object)self != null) ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exception__unmarshaled);
+			float result = PInvokeCalls.WheelJoint2D_Get_Custom_PropJointSpeed(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exception__unmarshaled);
 			if (exception__unmarshaled != 0L)
 			{
 				System.Exception ___exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception__unmarshaled);
@@ -498,7 +498,7 @@ namespace UnityEngineProxy
 		public static float WheelJoint2D_Get_Custom_PropJointAngle(object self)
 		{
 			long exception__unmarshaled = 0L;
-			float result = PInvokeCalls.WheelJoint2D_Get_Custom_PropJointAngle(((object)self != null) ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exception__unmarshaled);
+			float result = PInvokeCalls.WheelJoint2D_Get_Custom_PropJointAngle(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exception__unmarshaled);
 			if (exception__unmarshaled != 0L)
 			{
 				System.Exception ___exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception__unmarshaled);
@@ -515,7 +515,7 @@ namespace UnityEngineProxy
 		public static float PhysicsMaterial2D_Get_Custom_PropBounciness(object self)
 		{
 			long exception__unmarshaled = 0L;
-			float result = PInvokeCalls.PhysicsMaterial2D_Get_Custom_PropBounciness(((object)self != null) ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exception__unmarshaled);
+			float result = PInvokeCalls.PhysicsMaterial2D_Get_Custom_PropBounciness(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exception__unmarshaled);
 			if (exception__unmarshaled != 0L)
 			{
 				System.Exception ___exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception__unmarshaled);
@@ -531,7 +531,7 @@ namespace UnityEngineProxy
 		public static float PhysicsMaterial2D_Get_Custom_PropFriction(object self)
 		{
 			long exception__unmarshaled = 0L;
-			float result = PInvokeCalls.PhysicsMaterial2D_Get_Custom_PropFriction(((object)self != null) ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exception__unmarshaled);
+			float result = PInvokeCalls.PhysicsMaterial2D_Get_Custom_PropFriction(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exception__unmarshaled);
 			if (exception__unmarshaled != 0L)
 			{
 				System.Exception ___exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception__unmarshaled);
@@ -547,7 +547,7 @@ namespace UnityEngineProxy
 		public static float ConstantForce2D_Get_Custom_PropTorque(object self)
 		{
 			long exception__unmarshaled = 0L;
-			float result = PInvokeCalls.ConstantForce2D_Get_Custom_PropTorque(((object)self != null) ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exception__unmarshaled);
+			float result = PInvokeCalls.ConstantForce2D_Get_Custom_PropTorque(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exception__unmarshaled);
 			if (exception__unmarshaled != 0L)
 			{
 				System.Exception ___exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception__unmarshaled);
@@ -563,7 +563,7 @@ namespace UnityEngineProxy
 		public static float AreaEffector2D_Get_Custom_PropForceAngle(object self)
 		{
 			long exception__unmarshaled = 0L;
-			float result = PInvokeCalls.AreaEffector2D_Get_Custom_PropForceAngle(((object)self != null) ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exception__unmarshaled);
+			float result = PInvokeCalls.AreaEffector2D_Get_Custom_PropForceAngle(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exception__unmarshaled);
 			if (exception__unmarshaled != 0L)
 			{
 				System.Exception ___exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception__unmarshaled);
@@ -579,7 +579,7 @@ namespace UnityEngineProxy
 		public static float AreaEffector2D_Get_Custom_PropForceMagnitude(object self)
 		{
 			long exception__unmarshaled = 0L;
-			float result = PInvokeCalls.AreaEffector2D_Get_Custom_PropForceMagnitude(((object)self != null) ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exception__unmarshaled);
+			float result = PInvokeCalls.AreaEffector2D_Get_Custom_PropForceMagnitude(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exception__unmarshaled);
 			if (exception__unmarshaled != 0L)
 			{
 				System.Exception ___exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception__unmarshaled);
@@ -595,7 +595,7 @@ namespace UnityEngineProxy
 		public static float AreaEffector2D_Get_Custom_PropForceVariation(object self)
 		{
 			long exception__unmarshaled = 0L;
-			float result = PInvokeCalls.AreaEffector2D_Get_Custom_PropForceVariation(((object)self != null) ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exception__unmarshaled);
+			float result = PInvokeCalls.AreaEffector2D_Get_Custom_PropForceVariation(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exception__unmarshaled);
 			if (exception__unmarshaled != 0L)
 			{
 				System.Exception ___exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception__unmarshaled);
@@ -611,7 +611,7 @@ namespace UnityEngineProxy
 		public static float AreaEffector2D_Get_Custom_PropDrag(object self)
 		{
 			long exception__unmarshaled = 0L;
-			float result = PInvokeCalls.AreaEffector2D_Get_Custom_PropDrag(((object)self != null) ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exception__unmarshaled);
+			float result = PInvokeCalls.AreaEffector2D_Get_Custom_PropDrag(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exception__unmarshaled);
 			if (exception__unmarshaled != 0L)
 			{
 				System.Exception ___exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception__unmarshaled);
@@ -627,7 +627,7 @@ namespace UnityEngineProxy
 		public static float AreaEffector2D_Get_Custom_PropAngularDrag(object self)
 		{
 			long exception__unmarshaled = 0L;
-			float result = PInvokeCalls.AreaEffector2D_Get_Custom_PropAngularDrag(((object)self != null) ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exception__unmarshaled);
+			float result = PInvokeCalls.AreaEffector2D_Get_Custom_PropAngularDrag(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exception__unmarshaled);
 			if (exception__unmarshaled != 0L)
 			{
 				System.Exception ___exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception__unmarshaled);
@@ -643,7 +643,7 @@ namespace UnityEngineProxy
 		public static float BuoyancyEffector2D_Get_Custom_PropSurfaceLevel(object self)
 		{
 			long exception__unmarshaled = 0L;
-			float result = PInvokeCalls.BuoyancyEffector2D_Get_Custom_PropSurfaceLevel(((object)self != null) ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exception__unmarshaled);
+			float result = PInvokeCalls.BuoyancyEffector2D_Get_Custom_PropSurfaceLevel(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exception__unmarshaled);
 			if (exception__unmarshaled != 0L)
 			{
 				System.Exception ___exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception__unmarshaled);
@@ -659,7 +659,7 @@ namespace UnityEngineProxy
 		public static float BuoyancyEffector2D_Get_Custom_PropDensity(object self)
 		{
 			long exception__unmarshaled = 0L;
-			float result = PInvokeCalls.BuoyancyEffector2D_Get_Custom_PropDensity(((object)self != null) ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exception__unmarshaled);
+			float result = PInvokeCalls.BuoyancyEffector2D_Get_Custom_PropDensity(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exception__unmarshaled);
 			if (exception__unmarshaled != 0L)
 			{
 				System.Exception ___exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception__unmarshaled);
@@ -675,7 +675,7 @@ namespace UnityEngineProxy
 		public static float BuoyancyEffector2D_Get_Custom_PropLinearDrag(object self)
 		{
 			long exception__unmarshaled = 0L;
-			float result = PInvokeCalls.BuoyancyEffector2D_Get_Custom_PropLinearDrag(((object)self != null) ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exception__unmarshaled);
+			float result = PInvokeCalls.BuoyancyEffector2D_Get_Custom_PropLinearDrag(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exception__unmarshaled);
 			if (exception__unmarshaled != 0L)
 			{
 				System.Exception ___exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception__unmarshaled);
@@ -691,7 +691,7 @@ namespace UnityEngineProxy
 		public static float BuoyancyEffector2D_Get_Custom_PropAngularDrag(object self)
 		{
 			long exception__unmarshaled = 0L;
-			float result = PInvokeCalls.BuoyancyEffector2D_Get_Custom_PropAngularDrag(((object)self != null) ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exception__unmarshaled);
+			float result = PInvokeCalls.BuoyancyEffector2D_Get_Custom_PropAngularDrag(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exception__unmarshaled);
 			if (exception__unmarshaled != 0L)
 			{
 				System.Exception ___exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception__unmarshaled);
@@ -707,7 +707,7 @@ namespace UnityEngineProxy
 		public static float BuoyancyEffector2D_Get_Custom_PropFlowAngle(object self)
 		{
 			long exception__unmarshaled = 0L;
-			float result = PInvokeCalls.BuoyancyEffector2D_Get_Custom_PropFlowAngle(((object)self != null) ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exception__unmarshaled);
+			float result = PInvokeCalls.BuoyancyEffector2D_Get_Custom_PropFlowAngle(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exception__unmarshaled);
 			if (exception__unmarshaled != 0L)
 			{
 				System.Exception ___exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception__unmarshaled);
@@ -723,7 +723,7 @@ namespace UnityEngineProxy
 		public static float BuoyancyEffector2D_Get_Custom_PropFlowMagnitude(object self)
 		{
 			long exception__unmarshaled = 0L;
-			float result = PInvokeCalls.BuoyancyEffector2D_Get_Custom_PropFlowMagnitude(((object)self != null) ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exception__unmarshaled);
+			float result = PInvokeCalls.BuoyancyEffector2D_Get_Custom_PropFlowMagnitude(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exception__unmarshaled);
 			if (exception__unmarshaled != 0L)
 			{
 				System.Exception ___exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception__unmarshaled);
@@ -739,7 +739,7 @@ namespace UnityEngineProxy
 		public static float BuoyancyEffector2D_Get_Custom_PropFlowVariation(object self)
 		{
 			long exception__unmarshaled = 0L;
-			float result = PInvokeCalls.BuoyancyEffector2D_Get_Custom_PropFlowVariation(((object)self != null) ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exception__unmarshaled);
+			float result = PInvokeCalls.BuoyancyEffector2D_Get_Custom_PropFlowVariation(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exception__unmarshaled);
 			if (exception__unmarshaled != 0L)
 			{
 				System.Exception ___exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception__unmarshaled);
@@ -755,7 +755,7 @@ namespace UnityEngineProxy
 		public static float PointEffector2D_Get_Custom_PropForceMagnitude(object self)
 		{
 			long exception__unmarshaled = 0L;
-			float result = PInvokeCalls.PointEffector2D_Get_Custom_PropForceMagnitude(((object)self != null) ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exception__unmarshaled);
+			float result = PInvokeCalls.PointEffector2D_Get_Custom_PropForceMagnitude(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exception__unmarshaled);
 			if (exception__unmarshaled != 0L)
 			{
 				System.Exception ___exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception__unmarshaled);
@@ -771,7 +771,7 @@ namespace UnityEngineProxy
 		public static float PointEffector2D_Get_Custom_PropForceVariation(object self)
 		{
 			long exception__unmarshaled = 0L;
-			float result = PInvokeCalls.PointEffector2D_Get_Custom_PropForceVariation(((object)self != null) ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exception__unmarshaled);
+			float result = PInvokeCalls.PointEffector2D_Get_Custom_PropForceVariation(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exception__unmarshaled);
 			if (exception__unmarshaled != 0L)
 			{
 				System.Exception ___exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception__unmarshaled);
@@ -787,7 +787,7 @@ namespace UnityEngineProxy
 		public static float PointEffector2D_Get_Custom_PropDistanceScale(object self)
 		{
 			long exception__unmarshaled = 0L;
-			float result = PInvokeCalls.PointEffector2D_Get_Custom_PropDistanceScale(((object)self != null) ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exception__unmarshaled);
+			float result = PInvokeCalls.PointEffector2D_Get_Custom_PropDistanceScale(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exception__unmarshaled);
 			if (exception__unmarshaled != 0L)
 			{
 				System.Exception ___exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception__unmarshaled);
@@ -803,7 +803,7 @@ namespace UnityEngineProxy
 		public static float PointEffector2D_Get_Custom_PropDrag(object self)
 		{
 			long exception__unmarshaled = 0L;
-			float result = PInvokeCalls.PointEffector2D_Get_Custom_PropDrag(((object)self != null) ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exception__unmarshaled);
+			float result = PInvokeCalls.PointEffector2D_Get_Custom_PropDrag(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exception__unmarshaled);
 			if (exception__unmarshaled != 0L)
 			{
 				System.Exception ___exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception__unmarshaled);
@@ -819,7 +819,7 @@ namespace UnityEngineProxy
 		public static float PointEffector2D_Get_Custom_PropAngularDrag(object self)
 		{
 			long exception__unmarshaled = 0L;
-			float result = PInvokeCalls.PointEffector2D_Get_Custom_PropAngularDrag(((object)self != null) ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exception__unmarshaled);
+			float result = PInvokeCalls.PointEffector2D_Get_Custom_PropAngularDrag(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exception__unmarshaled);
 			if (exception__unmarshaled != 0L)
 			{
 				System.Exception ___exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception__unmarshaled);
@@ -835,7 +835,7 @@ namespace UnityEngineProxy
 		public static float PlatformEffector2D_Get_Custom_PropSurfaceArc(object self)
 		{
 			long exception__unmarshaled = 0L;
-			float result = PInvokeCalls.PlatformEffector2D_Get_Custom_PropSurfaceArc(((object)self != null) ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exception__unmarshaled);
+			float result = PInvokeCalls.PlatformEffector2D_Get_Custom_PropSurfaceArc(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exception__unmarshaled);
 			if (exception__unmarshaled != 0L)
 			{
 				System.Exception ___exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception__unmarshaled);
@@ -851,7 +851,7 @@ namespace UnityEngineProxy
 		public static float PlatformEffector2D_Get_Custom_PropSideArc(object self)
 		{
 			long exception__unmarshaled = 0L;
-			float result = PInvokeCalls.PlatformEffector2D_Get_Custom_PropSideArc(((object)self != null) ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exception__unmarshaled);
+			float result = PInvokeCalls.PlatformEffector2D_Get_Custom_PropSideArc(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exception__unmarshaled);
 			if (exception__unmarshaled != 0L)
 			{
 				System.Exception ___exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception__unmarshaled);
@@ -867,7 +867,7 @@ namespace UnityEngineProxy
 		public static float PlatformEffector2D_Get_Custom_PropRotationalOffset(object self)
 		{
 			long exception__unmarshaled = 0L;
-			float result = PInvokeCalls.PlatformEffector2D_Get_Custom_PropRotationalOffset(((object)self != null) ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exception__unmarshaled);
+			float result = PInvokeCalls.PlatformEffector2D_Get_Custom_PropRotationalOffset(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exception__unmarshaled);
 			if (exception__unmarshaled != 0L)
 			{
 				System.Exception ___exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception__unmarshaled);
@@ -883,7 +883,7 @@ namespace UnityEngineProxy
 		public static float SurfaceEffector2D_Get_Custom_PropSpeed(object self)
 		{
 			long exception__unmarshaled = 0L;
-			float result = PInvokeCalls.SurfaceEffector2D_Get_Custom_PropSpeed(((object)self != null) ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exception__unmarshaled);
+			float result = PInvokeCalls.SurfaceEffector2D_Get_Custom_PropSpeed(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exception__unmarshaled);
 			if (exception__unmarshaled != 0L)
 			{
 				System.Exception ___exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception__unmarshaled);
